@@ -594,6 +594,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "CompanyPreferencesEditView";
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.CompanyPreferencesEditView_HelpRequested);
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.panelAlwaysPerformPostDownloadAction.ResumeLayout(false);

@@ -126,6 +126,8 @@ namespace Obtedex.EncoreBasic.OrganizationView
             appearance7.ForceApplyResources = "FontData|";
             this.settingsTabs.TabHeaderAreaAppearance = appearance7;
             this.settingsTabs.TabLayoutStyle = Infragistics.Win.UltraWinTabs.TabLayoutStyle.MultiRowAutoSize;
+            this.settingsTabs.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.companySettingsTabs_SelectedTabChanged);
+            this.settingsTabs.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.companySettingsTabs_HelpRequested);
             ultraTabPreferences.Key = "Preferences";
             ultraTabPreferences.TabPage = this.pageControlPreferences;
             resources.ApplyResources(ultraTabPreferences, "ultraTabPreferences");
@@ -229,6 +231,8 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.Controls.Add(this.lblInfoMessage);
             this.DoubleBuffered = true;
             this.Name = "CompanySettingsView";
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.CompanySettingsView_HelpRequested);
+            this.Leave += new System.EventHandler(this.CompanySettingsView_Leave);
             this.pageControlPreferences.ResumeLayout(false);
             this.pageControlPreferences.PerformLayout();
             this.pageControlLists.ResumeLayout(false);

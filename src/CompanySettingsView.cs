@@ -13,7 +13,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
 {
     public partial class CompanySettingsView : UserControl, ICompanySettingsView
     {
-        private const string COMPANY_SETTINGS_SETTINGS_TAB = "Settings";
+        private const string COMPANY_SETTINGS_SETTINGS_TAB = "Preferences";
         private const string COMPANY_SETTINGS_LISTS_TAB = "Lists";
 
         private CompanySettingsPresenter _presenter;
@@ -69,6 +69,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
 
         private void SetupEventListeners()
         {
+            EventManager.CompanySettingsRequested += new EventHandler<CompanySettingsEventArgs>(EventManager_CompanySettingsRequested);
             EventManager.CompanySettingsChanged += new EventHandler<CompanySettingsEventArgs>(EventManager_CompanySettingsChanged);
             EventManager.ShowHelp += new EventHandler<EventArgs>(EventManager_ShowHelp);
             EventManager.DisplayCompanySettingsInfoMessage += new EventHandler<InfoMessageEventArgs>(EventManager_DisplayCompanySettingsInfoMessage);

@@ -145,6 +145,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             cboListTypes.DataSource = listTypes;
 
             cboListTypes.DisplayMember = "DataValue";
+            cboListTypes.ValueMember = "DataKey";
 
             cboListTypes.DataBind();
         }
@@ -1603,6 +1604,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.ugPhysicianList.AfterCellActivate += new System.EventHandler(this.ugPhysicianList_AfterCellActivate);
             this.ugPhysicianList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugPhysicianList_InitializeLayout);
             this.ugPhysicianList.AfterSortChange += new Infragistics.Win.UltraWinGrid.BandEventHandler(this.ugPhysicianList_AfterSortChange);
+            this.ugPhysicianList.Leave += new System.EventHandler(this.PhysicianListView_Leave);
             // 
             // DisplayListsView
             // 

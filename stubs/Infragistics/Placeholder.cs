@@ -1,0 +1,1 @@
+namespace Infragistics.Win { public enum DefaultableBoolean { Default, True, False } }
