@@ -1,0 +1,45 @@
+using Encore.DataContainers;
+
+namespace EncoreLite.Infrastructure
+{
+    /// <summary>
+    /// Defaults and formatting shared by the program.
+    /// </summary>
+    public static class Utilities
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets the country used when none or an unknown one is stored.
+        /// </summary>
+        public static Country DefaultCountry
+        {
+            get { return Country.United_States; }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats a person's name as "Last, First", or the one part given.
+        /// </summary>
+        /// <param name="firstName">The first name.</param>
+        /// <param name="lastName">The last name.</param>
+        /// <returns>The formatted name.</returns>
+        public static string FormatName(string firstName, string lastName)
+        {
+            firstName = (firstName ?? string.Empty).Trim();
+            lastName = (lastName ?? string.Empty).Trim();
+
+            if (firstName.Length == 0 || lastName.Length == 0)
+            {
+                return lastName + firstName;
+            }
+
+            return lastName + ", " + firstName;
+        }
+
+        #endregion
+    }
+}

@@ -1,1 +1,0 @@
-namespace Infragistics.Win { public enum DefaultableBoolean { Default, True, False } }
