@@ -94,6 +94,7 @@ public class UltraTabsCollection
 public class UltraTabControl : TabControl, ISupportInitialize
 {
     private bool _adding;
+    private bool _creatingPages;
     private UltraTab _lastSelected;
 
     public UltraTabControl()
@@ -143,6 +144,17 @@ public class UltraTabControl : TabControl, ISupportInitialize
         CheckSelection();
     }
 
+    /// <summary>Creates the controls of every tab page at once, as if each had been shown; the selection stays.</summary>
+    protected override void OnCreateControl()
+    {
+        base.OnCreateControl();
+        var selected = base.SelectedIndex;
+        _creatingPages = true;
+        for (var i = 0; i < TabCount; i++) base.SelectedIndex = i;
+        base.SelectedIndex = selected;
+        _creatingPages = false;
+    }
+
     protected override Control.ControlCollection CreateControlsInstance() => new PageCollection(this);
 
     protected override void OnSelectedIndexChanged(EventArgs e)
@@ -154,7 +166,7 @@ public class UltraTabControl : TabControl, ISupportInitialize
     private void CheckSelection()
     {
         var tab = SelectedTab;
-        if (tab == _lastSelected) return;
+        if (_creatingPages || tab == _lastSelected) return;
         _lastSelected = tab;
         if (tab != null) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(tab));
     }
