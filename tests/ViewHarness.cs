@@ -111,6 +111,39 @@ namespace EncoreBasic.Tests
         }
 
         /// <summary>
+        /// Clicks a cell (row -1: the header) of the grid's inner DataGridView, as the mouse does.
+        /// </summary>
+        public static void Click(Infragistics.Win.UltraWinGrid.UltraGrid grid, string key, int row)
+        {
+            var view = grid.Controls.OfType<DataGridView>().Single();
+            var cell = view.GetCellDisplayRectangle(view.Columns[key].Index, row, false);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Raise(view, "OnMouseDown", args);
+            Raise(view, "OnMouseUp", args);
+        }
+
+        /// <summary>
+        /// Drops the grid's selected rows on the given row, through the grid's own DragDrop event.
+        /// </summary>
+        public static void DropSelectedRowsOn(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row)
+        {
+            var view = grid.Controls.OfType<DataGridView>().Single();
+            var cell = view.GetCellDisplayRectangle(0, row, false);
+            var at = view.PointToScreen(new System.Drawing.Point(cell.X + 5, cell.Y + 5));
+            var data = new DataObject();
+            data.SetData(grid.Selected.Rows);
+            Raise(grid, "OnDragDrop", new DragEventArgs(data, 1, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
+        /// <summary>
+        /// Calls a control's protected event method.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>
         /// Sends the control the help message that F1 raises, as Windows does.
         /// </summary>
         public static void PressF1(Control control)
