@@ -99,6 +99,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.Controls.Add(this.buttonCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "DescriptionEditView";
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.DescriptionEditView_HelpRequested);
             this.ShowInTaskbar = false;
             this.ResumeLayout(false);
             this.PerformLayout();

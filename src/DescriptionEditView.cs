@@ -4,6 +4,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
     using System.Resources;
     using System.Windows.Forms;
 
+    using Obtedex.EncoreBasic.Infrastructure.SharedResources;
     using Obtedex.EncoreBasic.Infrastructure.Utilities;
     using Obtedex.EncoreBasic.OrganizationPresenter;
 
@@ -142,6 +143,15 @@ namespace Obtedex.EncoreBasic.OrganizationView
             _successfulOperation = false;
             DialogResult = DialogResult.Cancel;
             Close();
+        }
+
+
+        /// <summary>
+        ///   Opens the lists topic in the help file named by the shared "HelpFile" resource.
+        /// </summary>
+        private void DescriptionEditView_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            Help.ShowHelp(this, EncoreBasicResources.GetStringResource("HelpFile"), "Lists.htm");
         }
 
         #endregion

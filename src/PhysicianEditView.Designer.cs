@@ -151,6 +151,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.Controls.Add(this.buttonCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "PhysicianEditView";
+            this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.PhysicianEditView_HelpRequested);
             this.ShowInTaskbar = false;
             ((System.ComponentModel.ISupportInitialize)(this.cboSpecialty)).EndInit();
             this.ResumeLayout(false);

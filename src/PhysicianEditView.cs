@@ -11,6 +11,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
     using EncoreLite.DAL;
     using EncoreLite.DataContainers;
 
+    using Obtedex.EncoreBasic.Infrastructure.SharedResources;
     using Obtedex.EncoreBasic.Infrastructure.Utilities;
 
     using Resources = Obtedex.EncoreBasic.OrganizationView.Properties.Resources;
@@ -202,6 +203,15 @@ namespace Obtedex.EncoreBasic.OrganizationView
             _successfulOperation = false;
             DialogResult = DialogResult.Cancel;
             Close();
+        }
+
+
+        /// <summary>
+        ///   Opens the lists topic in the help file named by the shared "HelpFile" resource.
+        /// </summary>
+        private void PhysicianEditView_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            Help.ShowHelp(this, EncoreBasicResources.GetStringResource("HelpFile"), "Lists.htm");
         }
 
         #endregion

@@ -96,6 +96,7 @@ namespace EncoreBasic.Tests
             Show(ListTypes.Diagnosis);
             WhenShown<DescriptionEditView>(dialog =>
             {
+                PressF1(dialog);
                 Get<UltraButton>(dialog, "buttonSave").PerformClick();
                 Assert.True(dialog.Visible);
                 Assert.Equal(PresenterResources.GetString("EditListView_EmptyDescriptionError"), dialog.InfoText);
@@ -107,6 +108,7 @@ namespace EncoreBasic.Tests
             Assert.Equal("Insomnia", Stored(ListTypes.Diagnosis).Last());
             Assert.Contains("Insomnia", Column(Items, "DataValue"));
             Assert.Equal(PresenterResources.GetString("DescriptionEdit_Saved"), InfoText);
+            Assert.Equal(new[] { EncoreBasicResources.GetStringResource("HelpFile") + "::/Lists.htm" }, _app.HelpShown(1));
             Assert.Equal(EncoreBasicColor.SuccessForeColor.ToArgb(), Get<Label>(_lists, "labelInfo").ForeColor.ToArgb());
         }
 
@@ -191,8 +193,16 @@ namespace EncoreBasic.Tests
             Click(Physicians, "Name", -1);
             var byNameDescending = Column(Physicians, "Name").OrderByDescending(n => n, StringComparer.CurrentCulture).ToArray();
             Assert.Equal(byNameDescending, Column(Physicians, "Name"));
+            var renamed = byEmail[0];
+            renamed.FirstName += "x";
+            PhysicianDataAccess.EditPhysician(renamed);
             EventManager.RaisePhysicianListRequested(this, EventArgs.Empty);
-            Assert.Equal(byNameDescending, Column(Physicians, "Name"));
+            Assert.Equal(byNameDescending.Select(n => n.StartsWith(renamed.LastName + ",") ? n + "x" : n), Column(Physicians, "Name"));
+
+            view.Focus();
+            Get<UltraComboEditor>(_lists, "cboListTypes").Focus();
+            Pump();
+            Assert.Equal(ViewResources.GetString("InitialPhysicianListInfoText"), InfoText);
         }
 
         [Fact]
@@ -201,6 +211,7 @@ namespace EncoreBasic.Tests
             Show(ListTypes.Physician);
             WhenShown<PhysicianEditView>(dialog =>
             {
+                PressF1(dialog);
                 var rules = new[]
                 {
                     Tuple.Create("txtFirstName", "Ada", "Validation_PhysicianFirstNameRequired"),
@@ -228,6 +239,7 @@ namespace EncoreBasic.Tests
             Assert.Equal("ada@north.example", added.Email);
             Assert.Contains(EncoreLite.Infrastructure.Utilities.FormatName("Ada", "Byron"), Column(Physicians, "Name"));
             Assert.Equal(ViewResources.GetString("EditPhysicianSuccessful"), InfoText);
+            Assert.Equal(new[] { EncoreBasicResources.GetStringResource("HelpFile") + "::/Lists.htm" }, _app.HelpShown(1));
         }
 
         [Fact]

@@ -146,6 +146,14 @@ namespace EncoreBasic.Tests
                     Assert.Equal(EncoreBasicColor.ErrorBackColor.ToArgb(), lsValue.BackColor.ToArgb());
                 }
 
+                foreach (var left in new[] { "60", "abc" })
+                {
+                    lsValue.Text = left;
+                    lsValue.Focus();
+                    Get<TextBox>(dialog, "txtName").Focus();
+                    Assert.Equal((left == "60" ? EncoreBasicColor.Solstice : EncoreBasicColor.ErrorBackColor).ToArgb(), lsValue.BackColor.ToArgb());
+                }
+
                 lsValue.Text = "75";
                 Get<UltraButton>(dialog, "buttonSave").PerformClick();
             });

@@ -33,6 +33,14 @@ namespace EncoreBasic.Tests
         private readonly string _helpLog = Path.Combine(Path.GetTempPath(), "help-" + Guid.NewGuid() + ".log");
 
         /// <summary>
+        /// Lets an exception in a window's event fail the test instead of opening an error dialog.
+        /// </summary>
+        static ViewHarness()
+        {
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+        }
+
+        /// <summary>
         /// Starts the program's main window on a fresh copy of the seed data.
         /// </summary>
         public ViewHarness()
@@ -92,7 +100,7 @@ namespace EncoreBasic.Tests
 
         /// <summary>
         /// Runs the action on the next dialog of the given type that shows, from a timer that runs
-        /// inside the dialog's modal loop.
+        /// inside the dialog's modal loop; a dialog the action leaves open is closed.
         /// </summary>
         public static void WhenShown<T>(Action<T> action) where T : Form
         {
@@ -105,6 +113,11 @@ namespace EncoreBasic.Tests
                     timer.Stop();
                     timer.Dispose();
                     action(form);
+                    if (form.DialogResult == DialogResult.None)
+                    {
+                        // The action did not close the dialog: close it, so that the test goes on to fail.
+                        form.Close();
+                    }
                 }
             };
             timer.Start();
