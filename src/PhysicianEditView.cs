@@ -1,12 +1,10 @@
 namespace Obtedex.EncoreBasic.OrganizationView
 {
     using System;
-    using System.Collections.Generic;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
     using Encore.DataContainers;
-    using Encore.Utilities;
 
     using EncoreLite.DAL;
     using EncoreLite.DataContainers;
@@ -59,13 +57,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
 
             _physicianGuid = physicianGuid;
 
-            var specialties = new List<GenericListItem>();
-            foreach (PhysicianSpecialty specialty in Enum.GetValues(typeof(PhysicianSpecialty)))
-            {
-                specialties.Add(new GenericListItem { DataKey = (int)specialty, DataValue = Utility.ConvertEnumToString(specialty) });
-            }
-
-            cboSpecialty.DataSource = specialties;
+            cboSpecialty.DataSource = EncoreLite.Infrastructure.Utilities.ToListItems<PhysicianSpecialty>();
             cboSpecialty.DisplayMember = "DataValue";
             cboSpecialty.ValueMember = "DataKey";
             cboSpecialty.DataBind();

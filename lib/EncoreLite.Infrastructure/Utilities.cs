@@ -1,4 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 using Encore.DataContainers;
+using Encore.Utilities;
+
+using EncoreLite.DataContainers;
 
 namespace EncoreLite.Infrastructure
 {
@@ -38,6 +45,18 @@ namespace EncoreLite.Infrastructure
             }
 
             return lastName + ", " + firstName;
+        }
+
+        /// <summary>
+        /// Lists the values of an enum with their int as key and their display text.
+        /// </summary>
+        /// <typeparam name="T">The enum.</typeparam>
+        /// <returns>One item per value.</returns>
+        public static IList<GenericListItem> ToListItems<T>() where T : struct, Enum
+        {
+            return Enum.GetValues(typeof(T)).Cast<T>()
+                .Select(v => new GenericListItem { DataKey = Convert.ToInt32(v), DataValue = Utility.ConvertEnumToString(v) })
+                .ToList();
         }
 
         #endregion

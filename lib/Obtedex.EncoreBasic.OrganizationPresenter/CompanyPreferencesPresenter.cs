@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 
 using Encore.DataContainers;
 using Encore.Logger;
@@ -63,10 +61,10 @@ namespace Obtedex.EncoreBasic.OrganizationPresenter
         /// </summary>
         public void DisplayData()
         {
-            _view.SetCountryList(ToListItems<Country>());
-            _view.SetLeakDisplayedList(ToListItems<LeakDisplayed>());
-            _view.SetPostDownloadActionList(ToListItems<PostDownloadAction>());
-            _view.SetUnitOfPressureList(ToListItems<UnitOfPressure>());
+            _view.SetCountryList(Utilities.ToListItems<Country>());
+            _view.SetLeakDisplayedList(Utilities.ToListItems<LeakDisplayed>());
+            _view.SetPostDownloadActionList(Utilities.ToListItems<PostDownloadAction>());
+            _view.SetUnitOfPressureList(Utilities.ToListItems<UnitOfPressure>());
             _view.SetSettingsData(SettingsDataAccess.GetSettings());
         }
 
@@ -100,22 +98,6 @@ namespace Obtedex.EncoreBasic.OrganizationPresenter
                 _view.InfoBackColor = EncoreBasicColor.ErrorBackColor;
                 return false;
             }
-        }
-
-        #endregion
-
-        #region Methods
-
-        /// <summary>
-        /// Lists the values of an enum with their int as key and their display text.
-        /// </summary>
-        /// <typeparam name="T">The enum.</typeparam>
-        /// <returns>One item per value.</returns>
-        private static IList<GenericListItem> ToListItems<T>() where T : struct, Enum
-        {
-            return Enum.GetValues(typeof(T)).Cast<T>()
-                .Select(v => new GenericListItem { DataKey = Convert.ToInt32(v), DataValue = Utility.ConvertEnumToString(v) })
-                .ToList();
         }
 
         #endregion
