@@ -186,7 +186,7 @@ public class UltraGrid : Control, ISupportInitialize
         if (viewRow?.DataGridView != _view || viewColumn?.DataGridView != _view) return;
         var viewCell = viewRow.Cells[viewColumn.Index];
         viewCell.Value = ViewValue(cell);
-        viewCell.ReadOnly = !cell.CanEdit || cell.Column.IsBool;
+        viewCell.ReadOnly = IsViewReadOnly(cell);
     }
 
     internal void ScrollBy(int delta)
@@ -361,10 +361,8 @@ public class UltraGrid : Control, ISupportInitialize
         var descending = column.SortIndicator == SortIndicator.Ascending;
         if ((ModifierKeys & Keys.Control) == 0) sorted.Drop(column);
         sorted.Put(column, descending);
-        SortRows();
-        FillRows();
+        Resort();
         AfterSortChange?.Invoke(this, new BandEventArgs(column.Band));
-        _view.Invalidate();
     }
 
     private void PressRow(UltraGridRow row, UltraGridColumn column, Point at)
@@ -430,6 +428,9 @@ public class UltraGrid : Control, ISupportInitialize
             ? text.IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0
             : text.StartsWith(filter, StringComparison.CurrentCultureIgnoreCase);
 
+    /// <summary>The view never edits a cell itself: a bool cell is toggled by the grid on a click.</summary>
+    private static bool IsViewReadOnly(UltraGridCell cell) => !cell.CanEdit || cell.Column.IsBool;
+
     private object ViewValue(UltraGridCell cell)
     {
         if (cell.Column.IsImage) return cell.Value as Image;
@@ -485,7 +486,7 @@ public class UltraGrid : Control, ISupportInitialize
             var viewRow = _view.Rows[_view.Rows.Add(cells.Select(ViewValue).ToArray())];
             viewRow.Tag = row;
             row.ViewRow = viewRow;
-            for (var i = 0; i < cells.Count; i++) viewRow.Cells[i].ReadOnly = !cells[i].CanEdit || cells[i].Column.IsBool;
+            for (var i = 0; i < cells.Count; i++) viewRow.Cells[i].ReadOnly = IsViewReadOnly(cells[i]);
         }
         _view.ClearSelection();
         foreach (var row in Selected.Rows.Where(r => r.ViewRow != null)) row.ViewRow.Selected = true;
