@@ -119,7 +119,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
 
             _physicianListDataList = new List<PhysicianListData>();
 
-            // Both bitmaps are loaded once and shared by every row's ActiveBmp cell.
+            // Both bitmaps are loaded once; each row's ActiveBmp cell shows a copy of one of them.
             _checkmarkBmp = (Bitmap)_resourceManager.GetObject("CheckmarkBmp");
             _minusBmp = (Bitmap)_resourceManager.GetObject("MinusBmp");
 
@@ -286,7 +286,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             }
 
             // Which icon to display
-            Bitmap currentBmp = ((bool)e.Row.Cells["Active"].Value == true ? _checkmarkBmp : _minusBmp);
+            Bitmap currentBmp = new Bitmap((bool)e.Row.Cells["Active"].Value == true ? _checkmarkBmp : _minusBmp);
 
             // Restore memory used for the icon
             if (e.ReInitialize == true)
@@ -720,7 +720,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
         {
             if (success)
             {
-                this.RefreshList();
+                _presenter.ShowPhysicianListRequested();
                 // On success the fixed EditPhysicianSuccessful text replaces the dialog's message.
                 // On failure the dialog's own message is shown.
                 DisplayMessage(success, Properties.Resources.EditPhysicianSuccessful);
@@ -772,7 +772,9 @@ namespace Obtedex.EncoreBasic.OrganizationView
                 // Must verify that specialty can convert to one of the vlaid enum entries - if there is a mismatch between database and enum entry, conversion fails
                 try
                 {
-                    physicianSpecialty = (PhysicianSpecialty)physcianData.SpecialtyId;
+                    physicianSpecialty = Enum.IsDefined(typeof(PhysicianSpecialty), physcianData.SpecialtyId)
+                        ? (PhysicianSpecialty)physcianData.SpecialtyId
+                        : throw new InvalidCastException();
                 }
                 catch (Exception)
                 {

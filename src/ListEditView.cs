@@ -203,7 +203,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
 
         private void ugItems_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(SelectedRowsCollection)) ? DragDropEffects.Move : DragDropEffects.None;
 
             //Up and Down scroll when move rows
             var grid = sender as UltraGrid;
@@ -270,7 +270,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             }
 
             // if has any (sort by DataValue)
-            for (var i = 0; i < ugItems.DisplayLayout.Bands[0].SortedColumns.Count; i++)
+            for (var i = ugItems.DisplayLayout.Bands[0].SortedColumns.Count - 1; i >= 0; i--)
             {
                 ugItems.DisplayLayout.Bands[0].SortedColumns.Remove(i);
             }

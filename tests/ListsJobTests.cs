@@ -72,6 +72,7 @@ namespace EncoreBasic.Tests
             var first = ListDataAccess.GetListItems(ListTypes.Other)[0];
             first.Active = false;
             ListDataAccess.SaveListItems(ListTypes.Other, new[] { first });
+            Get<Bitmap>(_lists, "_minusBmp").SetPixel(0, 0, Color.Red);
 
             foreach (var listType in new[] { ListTypes.Therapy, ListTypes.Diagnosis, ListTypes.PatientContact, ListTypes.Other })
             {
@@ -83,8 +84,8 @@ namespace EncoreBasic.Tests
             }
 
             var images = Items.Rows.Cast<UltraGridRow>().Select(r => r.Cells["ActiveBmp"].Value).ToArray();
-            Assert.Same(Get<Bitmap>(_lists, "_minusBmp"), images[0]);
-            Assert.All(images.Skip(1), image => Assert.Same(Get<Bitmap>(_lists, "_checkmarkBmp"), image));
+            Assert.Equal(Color.Red.ToArgb(), ((Bitmap)images[0]).GetPixel(0, 0).ToArgb());
+            Assert.All(images.Skip(1), image => Assert.NotEqual(Color.Red.ToArgb(), ((Bitmap)image).GetPixel(0, 0).ToArgb()));
 
             Show(ListTypes.Physician);
             Assert.Same(Get<TabPage>(_lists, "tabPagePhysicianList"), Get<TabControl>(_lists, "tabControlLists").SelectedTab);

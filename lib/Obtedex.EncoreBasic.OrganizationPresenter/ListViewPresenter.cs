@@ -132,12 +132,6 @@ namespace Obtedex.EncoreBasic.OrganizationPresenter
         public void GetListData(int listType)
         {
             _view.ListItems = ListDataAccess.GetListItems((ListTypes)listType);
-
-            // The physicians have a grid of their own, which is reloaded with them.
-            if ((ListTypes)listType == ListTypes.Physician)
-            {
-                ShowPhysicianListRequested();
-            }
         }
 
         /// <summary>
