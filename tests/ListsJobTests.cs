@@ -73,6 +73,7 @@ namespace EncoreBasic.Tests
             first.Active = false;
             ListDataAccess.SaveListItems(ListTypes.Other, new[] { first });
             Get<Bitmap>(_lists, "_minusBmp").SetPixel(0, 0, Color.Red);
+            Get<Bitmap>(_lists, "_checkmarkBmp").SetPixel(0, 0, Color.Blue);
 
             foreach (var listType in new[] { ListTypes.Therapy, ListTypes.Diagnosis, ListTypes.PatientContact, ListTypes.Other })
             {
@@ -85,7 +86,7 @@ namespace EncoreBasic.Tests
 
             var images = Items.Rows.Cast<UltraGridRow>().Select(r => r.Cells["ActiveBmp"].Value).ToArray();
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)images[0]).GetPixel(0, 0).ToArgb());
-            Assert.All(images.Skip(1), image => Assert.NotEqual(Color.Red.ToArgb(), ((Bitmap)image).GetPixel(0, 0).ToArgb()));
+            Assert.All(images.Skip(1), image => Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)image).GetPixel(0, 0).ToArgb()));
 
             Show(ListTypes.Physician);
             Assert.Same(Get<TabPage>(_lists, "tabPagePhysicianList"), Get<TabControl>(_lists, "tabControlLists").SelectedTab);
