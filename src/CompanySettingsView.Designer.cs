@@ -128,7 +128,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             this.settingsTabs.TabLayoutStyle = Infragistics.Win.UltraWinTabs.TabLayoutStyle.MultiRowAutoSize;
             this.settingsTabs.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.companySettingsTabs_SelectedTabChanged);
             this.settingsTabs.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.companySettingsTabs_HelpRequested);
-            ultraTabPreferences.Key = "Preferences";
+            ultraTabPreferences.Key = COMPANY_SETTINGS_SETTINGS_TAB;
             ultraTabPreferences.TabPage = this.pageControlPreferences;
             resources.ApplyResources(ultraTabPreferences, "ultraTabPreferences");
             ultraTabPreferences.ForceApplyResources = "";

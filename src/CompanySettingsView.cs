@@ -81,7 +81,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
             // case opens no help.
             switch (this.settingsTabs.SelectedTab.Key)
             {
-                case "Preferences":
+                case COMPANY_SETTINGS_SETTINGS_TAB:
                     Help.ShowHelp(this, EncoreBasicResources.GetStringResource("HelpFile"), "Company_Default_Settings.htm#Preferences");
                     break;
                 case COMPANY_SETTINGS_LISTS_TAB:
