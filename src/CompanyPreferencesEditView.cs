@@ -207,17 +207,17 @@ namespace Obtedex.EncoreBasic.OrganizationView
                 if (value != null)
                 {
                     // Get underscore position separating source and value
-                    var dashPosition = value.IndexOf('_');
+                    var underscorePosition = value.IndexOf('_');
 
                     // With no underscore the prefix is empty, so the value can never match
                     // "ResSpecific" and is shown verbatim. Only the first underscore splits the
                     // value, so later underscores stay in the key.
-                    if (dashPosition < 0)
+                    if (underscorePosition < 0)
                     {
-                        dashPosition = 0;
+                        underscorePosition = 0;
                     }
 
-                    var source = value.Substring(0, dashPosition);
+                    var source = value.Substring(0, underscorePosition);
 
                     if (source == "ResSpecific")
                     {
@@ -225,7 +225,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
                         // resources as "CompanyPreferencesEdit_Key". For example,
                         // "ResSpecific_Saved" shows the "CompanyPreferencesEdit_Saved" string. Any
                         // other value is shown as given.
-                        labelInfo.Text = _resourceManager.GetString("CompanyPreferencesEdit_" + value.Substring(dashPosition + 1, value.Length - dashPosition - 1));
+                        labelInfo.Text = _resourceManager.GetString("CompanyPreferencesEdit_" + value.Substring(underscorePosition + 1, value.Length - underscorePosition - 1));
                     }
                     else
                     {
