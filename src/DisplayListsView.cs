@@ -430,11 +430,11 @@ namespace Obtedex.EncoreBasic.OrganizationView
                     // This path does not reload the physician list, unlike ShowEditPhysician. Any
                     // result other than Cancel is reported as success.
                     case ListTypes.Physician:
-                        PhysicianEditView physicanView = new PhysicianEditView(guid);
+                        PhysicianEditView physicianView = new PhysicianEditView(guid);
 
-                        EditViewLayer.ShowDialog(physicanView, this.FindForm().Size, this.FindForm().Location);
+                        EditViewLayer.ShowDialog(physicianView, this.FindForm().Size, this.FindForm().Location);
 
-                        if (physicanView.DialogResult == DialogResult.Cancel)
+                        if (physicianView.DialogResult == DialogResult.Cancel)
                         {
                             InfoForeColor = EncoreBasicColor.ErrorForeColor;
                             InfoBackColor = EncoreBasicColor.ErrorBackColor;
@@ -447,7 +447,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
                             InfoText = Properties.Resources.EditPhysicianSuccessful;
                         }
 
-                        physicanView.Dispose();
+                        physicianView.Dispose();
                         break;
                 }
             }
@@ -760,30 +760,30 @@ namespace Obtedex.EncoreBasic.OrganizationView
             // object each time. An empty input leaves the grid empty.
             _physicianListDataList.Clear();
 
-            foreach (PhysicianData physcianData in physicians)
+            foreach (PhysicianData physicianData in physicians)
             {
                 PhysicianListData listData = new PhysicianListData();
 
-                listData.Name = EncoreLite.Infrastructure.Utilities.FormatName(physcianData.FirstName, physcianData.LastName);
-                listData.Email = physcianData.Email;
+                listData.Name = EncoreLite.Infrastructure.Utilities.FormatName(physicianData.FirstName, physicianData.LastName);
+                listData.Email = physicianData.Email;
 
                 PhysicianSpecialty physicianSpecialty = PhysicianSpecialty.Other_Unknown;
 
                 // Must verify that specialty can convert to one of the vlaid enum entries - if there is a mismatch between database and enum entry, conversion fails
                 try
                 {
-                    physicianSpecialty = Enum.IsDefined(typeof(PhysicianSpecialty), physcianData.SpecialtyId)
-                        ? (PhysicianSpecialty)physcianData.SpecialtyId
+                    physicianSpecialty = Enum.IsDefined(typeof(PhysicianSpecialty), physicianData.SpecialtyId)
+                        ? (PhysicianSpecialty)physicianData.SpecialtyId
                         : throw new InvalidCastException();
                 }
                 catch (Exception)
                 {
-                    Log.LogWarn("Unknown physician specialy assigned to physician: " + physcianData.PhysicianGuid, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+                    Log.LogWarn("Unknown physician specialy assigned to physician: " + physicianData.PhysicianGuid, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
                 }
 
                 listData.Specialty = Utility.ConvertEnumToString(physicianSpecialty);
-                listData.PhysicianGuid = physcianData.PhysicianGuid;
-                listData.GroupPractice = physcianData.Group;
+                listData.PhysicianGuid = physicianData.PhysicianGuid;
+                listData.GroupPractice = physicianData.Group;
                 // Each row's Delete cell shows the same text, which acts as the delete link.
                 listData.Delete = Properties.Resources.Delete;
 
@@ -803,11 +803,11 @@ namespace Obtedex.EncoreBasic.OrganizationView
         /// <param name="physicianGuid">Physicain Guid</param>
         private void ShowEditPhysician(Guid physicianGuid)
         {
-            PhysicianEditView physicanView = new PhysicianEditView(physicianGuid);
+            PhysicianEditView physicianView = new PhysicianEditView(physicianGuid);
 
-            EditViewLayer.ShowDialog(physicanView, this.FindForm().Size, this.FindForm().Location);
+            EditViewLayer.ShowDialog(physicianView, this.FindForm().Size, this.FindForm().Location);
 
-            if (physicanView.DialogResult == DialogResult.Cancel)
+            if (physicianView.DialogResult == DialogResult.Cancel)
             {
                 this.InfoForeColor = EncoreBasicColor.ErrorForeColor;
                 this.InfoBackColor = EncoreBasicColor.ErrorBackColor;
@@ -822,7 +822,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
                 _presenter.ShowPhysicianListRequested();
             }
 
-            physicanView.Dispose();
+            physicianView.Dispose();
         }
 
         /// <summary>
