@@ -510,9 +510,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
                 if (ugPhysicianList.ActiveCell.Row.IsDataRow)
                 {
                     UltraGridCell cell = ugPhysicianList.ActiveCell;
-                    string activeCellKey = string.Empty;
-
-                    activeCellKey = cell.Column.Key;
+                    string activeCellKey = cell.Column.Key;
 
                     if (!string.IsNullOrEmpty(activeCellKey))
                     {
@@ -833,7 +831,7 @@ namespace Obtedex.EncoreBasic.OrganizationView
         {
             // Deletion happens only after the user answers Yes. No is reported with the error
             // colours and the cancelled message.
-            if (MessageDialog.ShowDialog(this.FindForm(), EncoreBasic.OrganizationView.Properties.Resources.DeletePhysicianMessage, Properties.Resources.ConfirmDeletePhysicianTitle, MessageDialogButtons.YesNo, MessageDialogIcon.Question) == DialogResult.Yes)
+            if (MessageDialog.ShowDialog(this.FindForm(), Properties.Resources.DeletePhysicianMessage, Properties.Resources.ConfirmDeletePhysicianTitle, MessageDialogButtons.YesNo, MessageDialogIcon.Question) == DialogResult.Yes)
             {
                 if (_presenter.DeletePhysician(physicianGuid))
                 {
