@@ -158,24 +158,22 @@ namespace Obtedex.EncoreBasic.OrganizationPresenter
         /// <summary>
         /// Adds an item with a description at the end of the list.
         /// </summary>
-        /// <param name="description">The description; must not be blank.</param>
-        /// <returns>False when it is blank or could not be stored.</returns>
+        /// <param name="description">The description, as checked by the description dialog.</param>
+        /// <returns>False when it could not be stored.</returns>
         public bool AddListItem(string description)
         {
-            return !string.IsNullOrWhiteSpace(description)
-                && Store(() => ListDataAccess.AddListItem(ListType, description.Trim()) != null);
+            return Store(() => ListDataAccess.AddListItem(ListType, description) != null);
         }
 
         /// <summary>
         /// Changes the description of an item of the list.
         /// </summary>
         /// <param name="id">The item.</param>
-        /// <param name="description">The new description; must not be blank.</param>
-        /// <returns>False when it is blank, the item is missing or it could not be stored.</returns>
+        /// <param name="description">The new description, as checked by the description dialog.</param>
+        /// <returns>False when the item is missing or it could not be stored.</returns>
         public bool UpdateListItemDescription(Guid id, string description)
         {
-            return !string.IsNullOrWhiteSpace(description)
-                && Store(() => ListDataAccess.UpdateListItemDescription(ListType, id, description.Trim()));
+            return Store(() => ListDataAccess.UpdateListItemDescription(ListType, id, description));
         }
 
         /// <summary>
