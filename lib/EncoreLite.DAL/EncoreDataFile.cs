@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -89,14 +90,14 @@ namespace EncoreLite.DAL
         }
 
         /// <summary>
-        /// Finds the element of a section whose Id attribute is the given id.
+        /// Finds the element whose Id attribute is the given id.
         /// </summary>
-        /// <param name="section">The section.</param>
+        /// <param name="elements">The elements to search.</param>
         /// <param name="id">The id.</param>
         /// <returns>The element, or null.</returns>
-        internal static XElement FindById(XElement section, Guid id)
+        internal static XElement FindById(IEnumerable<XElement> elements, Guid id)
         {
-            return section.Elements().FirstOrDefault(e => (Guid?)e.Attribute("Id") == id);
+            return elements.FirstOrDefault(e => (Guid?)e.Attribute("Id") == id);
         }
 
         #endregion

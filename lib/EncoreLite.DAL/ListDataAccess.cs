@@ -96,7 +96,7 @@ namespace EncoreLite.DAL
         public static bool UpdateListItemDescription(ListTypes listType, Guid dataId, string description)
         {
             var document = EncoreDataFile.Load();
-            var element = ItemsOf(document, listType).FirstOrDefault(e => (Guid)e.Attribute("Id") == dataId);
+            var element = EncoreDataFile.FindById(ItemsOf(document, listType), dataId);
             if (element == null)
             {
                 return false;
@@ -124,7 +124,7 @@ namespace EncoreLite.DAL
             var elements = ItemsOf(document, listType).ToList();
             foreach (var item in items)
             {
-                var element = elements.FirstOrDefault(e => (Guid)e.Attribute("Id") == item.DataID);
+                var element = EncoreDataFile.FindById(elements, item.DataID);
                 if (element == null)
                 {
                     throw new KeyNotFoundException("No " + listType + " item " + item.DataID);

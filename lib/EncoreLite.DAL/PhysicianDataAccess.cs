@@ -39,7 +39,7 @@ namespace EncoreLite.DAL
         /// <returns>The physician, or null when there is none with that id.</returns>
         public static PhysicianData GetPhysician(Guid physicianGuid)
         {
-            var element = EncoreDataFile.FindById(EncoreDataFile.Section(EncoreDataFile.Load(), PhysiciansElement), physicianGuid);
+            var element = EncoreDataFile.FindById(EncoreDataFile.Section(EncoreDataFile.Load(), PhysiciansElement).Elements(), physicianGuid);
             return element == null ? null : ToData(element);
         }
 
@@ -104,7 +104,7 @@ namespace EncoreLite.DAL
         private static bool Change(Guid physicianGuid, Action<XElement> change)
         {
             var document = EncoreDataFile.Load();
-            var element = EncoreDataFile.FindById(EncoreDataFile.Section(document, PhysiciansElement), physicianGuid);
+            var element = EncoreDataFile.FindById(EncoreDataFile.Section(document, PhysiciansElement).Elements(), physicianGuid);
             if (element == null)
             {
                 return false;
